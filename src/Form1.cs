@@ -736,7 +736,7 @@ namespace EAA
                 output.Write("File was successfully loaded"); 
                 placedFuncs.Clear();
                 ReferenceObject.Invalidate();
-                double area = hysterese.CalcArea(b, h);
+                double area = hysterese.CalcArea(h, b);
                 output.Write("A: " + Math.Round(area, 2) + " mJ / m^3");
             }
         }

@@ -270,5 +270,27 @@ namespace EAA.Tests
             Click("toolStripButtonCalcArea");
             Assert.Equal("No enclosed area has been found", Log[Log.Length - 2]);
         }
+
+        [Fact]
+        public void HysteresisLoadsALabFileAndPrintsTheLoopsArea()
+        {
+            WithDialogs(() => Click("toolStripButtonHysteresis"), Choose(Path.GetFullPath("data/sample.lab")));
+
+            // The sample loop: H = 250 · 0.8 A cos t / 0.07 m, B = 250 mT cos(t - 0.5).
+            double loop = Math.PI * (250 * 0.8 / 0.07) * 250 * Math.Sin(0.5);
+            Assert.Contains("File was successfully loaded", Log);
+            Assert.InRange(Value("A: "), loop * 0.99, loop * 1.01);
+        }
+
+        [Fact]
+        public void HysteresisRefusesAFileWithoutTheMarker()
+        {
+            string path = TempFile(".lab");
+            File.WriteAllText(path, "no marker here\n1 2\n");
+
+            WithDialogs(() => Click("toolStripButtonHysteresis"), Choose(path));
+
+            Assert.Contains("Error: File has the wrong format!", Log);
+        }
     }
 }
