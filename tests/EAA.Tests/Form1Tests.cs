@@ -198,6 +198,13 @@ namespace EAA.Tests
             Assert.Equal(2, Settings["calcMethod"]);
             Assert.Contains("Area calculating method: Riemann", Log);
             Assert.Contains("Amount of dots: 500", Log);
+
+            WithDialogs(() => Click("optionsToolStripMenuItem1"), options =>
+            {
+                Field<TextBox>(options, "tbDotsAmount").Text = "7";
+                Field<Button>(options, "btnCancel").PerformClick();
+            });
+            Assert.Equal(500, Settings["dots"]);
         }
 
         [Fact]
@@ -222,6 +229,37 @@ namespace EAA.Tests
             string[] saved = File.ReadAllLines(path);
             Assert.True(DateTime.Now - DateTime.Parse(saved[0]) < TimeSpan.FromMinutes(1));
             Assert.Equal(Log, saved.Skip(3));
+        }
+
+        [Fact]
+        public void SaveFileAsImageWritesTheCanvasInTheChosenFormat()
+        {
+            string path = TempFile(".png");
+
+            WithDialogs(() => Click("saveFileAsToolStripMenuItem"), dialog =>
+            {
+                AllControls(dialog).OfType<ComboBox>().First(c => c.Items.Contains("Bitmap files (*.bmp)")).SelectedIndex = 1;
+                Choose(path)(dialog);
+            });
+
+            using (Image image = Image.FromFile(path))
+            {
+                Assert.Equal(System.Drawing.Imaging.ImageFormat.Png, image.RawFormat);
+                Assert.Equal(Field<PictureBox>(form, "pictureBox1").Size, image.Size);
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheProgramsNameAndClosesWithOk()
+        {
+            string[] shown = null;
+            WithDialogs(() => Click("aboutToolStripMenuItem"), about =>
+            {
+                shown = AllControls(about).OfType<Label>().Select(l => l.Text).ToArray();
+                AllControls(about).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            });
+
+            Assert.Contains("Enclosed Area Approximator", shown);
         }
 
         [Theory]
