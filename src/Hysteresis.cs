@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
+using System.Globalization;
 
 namespace EAA
 {
@@ -103,8 +104,8 @@ namespace EAA
 
                     string lines = strmrd.ReadLine();
                     theWords = lines.Split('\t');
-                    B_temp.Add(Convert.ToDouble(theWords[2].Replace('.', ',')));
-                    H_temp.Add(Convert.ToDouble(theWords[3].Replace('.', ',')));
+                    B_temp.Add(Convert.ToDouble(theWords[2].Replace(',', '.'), CultureInfo.InvariantCulture));
+                    H_temp.Add(Convert.ToDouble(theWords[3].Replace(',', '.'), CultureInfo.InvariantCulture));
                 }
                 strmrd.Close();
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -309,15 +310,26 @@ namespace EAA.Tests
             Assert.Equal("No enclosed area has been found", Log[Log.Length - 2]);
         }
 
-        [Fact]
-        public void HysteresisLoadsALabFileAndPrintsTheLoopsArea()
+        [Theory]
+        [InlineData("de-DE")]
+        [InlineData("en-US")]
+        public void HysteresisLoadsALabFileAndPrintsTheLoopsArea(string culture)
         {
-            WithDialogs(() => Click("toolStripButtonHysteresis"), Choose(Path.GetFullPath("data/sample.lab")));
+            CultureInfo before = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(culture);
+            try
+            {
+                WithDialogs(() => Click("toolStripButtonHysteresis"), Choose(Path.GetFullPath("data/sample.lab")));
 
-            // The sample loop: H = 250 · 0.8 A cos t / 0.07 m, B = 250 mT cos(t - 0.5).
-            double loop = Math.PI * (250 * 0.8 / 0.07) * 250 * Math.Sin(0.5);
-            Assert.Contains("File was successfully loaded", Log);
-            Assert.InRange(Value("A: "), loop * 0.99, loop * 1.01);
+                // The sample loop: H = 250 · 0.8 A cos t / 0.07 m, B = 250 mT cos(t - 0.5).
+                double loop = Math.PI * (250 * 0.8 / 0.07) * 250 * Math.Sin(0.5);
+                Assert.Contains("File was successfully loaded", Log);
+                Assert.InRange(Value("A: "), loop * 0.99, loop * 1.01);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = before;
+            }
         }
 
         [Fact]
