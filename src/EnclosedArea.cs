@@ -140,7 +140,8 @@ namespace EAA
 
             float xMid = (xStart + xEnd) / 2;
             float yMid = (GetCanvasY(func1, xMid) + GetCanvasY(func2, xMid)) / 2;
-            g.DrawString("A" + number, new Font("", 8, FontStyle.Bold), Brushes.Black, xMid - 8, yMid - 6);
+            using (Font font = new Font("", 8, FontStyle.Bold))
+                g.DrawString("A" + number, font, Brushes.Black, xMid - 8, yMid - 6);
         }
     }
 }

@@ -498,7 +498,7 @@ namespace EAA
         public void Tool_Linear(int xSize, float multiplier)
         {
             SetScrollBarMinAndMax(new Range(0, 400), new Range(0, 100));
-            SetScrollBarStartValues(xSize, (int)multiplier, 0);
+            SetScrollBarStartValues(xSize, (int)(multiplier * 50), 0);
 
             PointF MiddlePos = new PointF(ReferenceObject.Width / 2, ReferenceObject.Height / 2);
             selectedFunc = new Linear(MiddlePos, xSize, multiplier);
@@ -569,7 +569,8 @@ namespace EAA
             {
                 selectedFunc.DrawFunc(g);
             }
-            g.DrawString("X: "+ MousePos.X + "  Y: "+ MousePos.Y, new Font("", 8, FontStyle.Bold), Brushes.Black, new PointF(5, 5));
+            using (Font font = new Font("", 8, FontStyle.Bold))
+                g.DrawString("X: "+ MousePos.X + "  Y: "+ MousePos.Y, font, Brushes.Black, new PointF(5, 5));
 
             // The hysteresis loop is drawn only while that tool is active. Switching tools hides
             // it without clearing b and h.

@@ -24,9 +24,9 @@ namespace EAA
         }
         public void DrawGridBySize(int size, Graphics g)
         {
-            // One count, taken from Width, serves both directions: Width 400 and size 20 give 21
-            // lines at 0, 20, …, 400.
-            int lineCount = (Pic.Width + size) / size;
+            // One count, taken from the longer side, serves both directions: a 400 px side and
+            // size 20 give 21 lines at 0, 20, …, 400.
+            int lineCount = (System.Math.Max(Pic.Width, Pic.Height) + size) / size;
             for (int i = 0; i < lineCount; i++)
             {
                 g.DrawLine(Pens.LightGray, size * i, 0, size * i, Pic.Height);

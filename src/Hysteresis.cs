@@ -65,6 +65,7 @@ namespace EAA
                     if (i == 100 |line == null)
                     {
                         output.Write("Error: File has the wrong format!");
+                        strmrd.Close();
                         return false;
                     }
 
@@ -80,6 +81,7 @@ namespace EAA
                 string[] ary = count.Split(' ');
                 if (ary.Length < 2)
                 {
+                    strmrd.Close();
                     return false;
                 }
 
@@ -165,7 +167,8 @@ namespace EAA
                 {
                     g.DrawLine(Pens.Black, midX + (float)H[i] * sizeH, midY - (float)B[i] * sizeB,midX +  (float)H[i + 1] * sizeH, midY - (float)B[i + 1] * sizeB);
                 }
-                g.DrawString("A", new Font("", 8, FontStyle.Italic), Brushes.Coral, midX-5.0f, midY-5.0f);
+                using (Font font = new Font("", 8, FontStyle.Italic))
+                    g.DrawString("A", font, Brushes.Coral, midX-5.0f, midY-5.0f);
                 return true;
             }
             return false;

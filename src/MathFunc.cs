@@ -115,6 +115,7 @@ namespace EAA
                 // length also comes from XSize.
                 g.DrawLine(axisPen, MidPos.X, MidPos.Y + (XSize / 2 + 5),                              // y-axis
                                     MidPos.X, MidPos.Y + (-XSize / 2 - 5));
+                axisPen.Dispose();
             }
         }
 
@@ -148,12 +149,12 @@ namespace EAA
         }
 
         /// <summary>
-        /// No minus sign here, so with Invert 1 a positive sine value lands below MidPos. Example:
-        /// Omega 0.05, Multiplier 50, x 10 gives 50·sin(0.5) ≈ 23.97.
+        /// Negated like the other functions, so with Invert 1 a positive sine value lands above
+        /// MidPos. Example: Omega 0.05, Multiplier 50, x 10 gives -50·sin(0.5) ≈ -23.97.
         /// </summary>
         public override float GetY(float x)
         {
-            return Invert * Multiplier * (float)Math.Sin(Omega * x);
+            return Invert * -Multiplier * (float)Math.Sin(Omega * x);
         }
 
         /// <summary>

@@ -95,7 +95,9 @@ namespace EAA
                 // the same dimensions.
                 Pic.DrawToBitmap(bmp, new Rectangle(new Point(0,0),Pic.Size));    //draw the image
                 bmp.Save(dlg.FileName, fmt);                             //Now, you have the canvas stored as Bitmap object, you can use save method to convert it into required image format.
+                bmp.Dispose();
             }
+            dlg.Dispose();
         }
         
     }
