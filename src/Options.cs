@@ -24,7 +24,7 @@ namespace EAA
         Label lbDots;
         TextBox tbDotsAmount;
         Button btnApply;
-        CheckBox checkBoxShowDots;
+        CheckBox checkBoxShowAxis;
         Button btnCancel;
         GroupBox groupBox1;
         CheckBox cBAntiAlias;
@@ -47,8 +47,7 @@ namespace EAA
 
             // Values from the settings-file (for the controls)
             tbDotsAmount.Text = Properties.Settings.Default.dots.ToString();
-            // The Show Graphs-Axis box is bound to showAxis, the setting MathFunc.DrawFunc reads.
-            checkBoxShowDots.Checked = Properties.Settings.Default.showAxis;
+            checkBoxShowAxis.Checked = Properties.Settings.Default.showAxis;
             cBAntiAlias.Checked = Properties.Settings.Default.antiAlias;
             // The CheckedChanged handler is already attached, so loading true here enables the
             // gap-size box the designer leaves disabled.
@@ -92,7 +91,7 @@ namespace EAA
             Properties.Settings.Default.showGrid = checkBoxGrid.Checked;
             // Reached only after both checks pass, so a rejected Apply leaves every stored value
             // as it was.
-            Properties.Settings.Default.showAxis = checkBoxShowDots.Checked;
+            Properties.Settings.Default.showAxis = checkBoxShowAxis.Checked;
             Properties.Settings.Default.dots = dots;
             Properties.Settings.Default.antiAlias = cBAntiAlias.Checked;
             if (rBMonteCarlo.Checked)
@@ -145,7 +144,7 @@ namespace EAA
             this.lbDots = new System.Windows.Forms.Label();
             this.tbDotsAmount = new System.Windows.Forms.TextBox();
             this.btnApply = new System.Windows.Forms.Button();
-            this.checkBoxShowDots = new System.Windows.Forms.CheckBox();
+            this.checkBoxShowAxis = new System.Windows.Forms.CheckBox();
             this.btnCancel = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
@@ -188,15 +187,15 @@ namespace EAA
             this.btnApply.UseVisualStyleBackColor = true;
             this.btnApply.Click += new System.EventHandler(this.btnApply_Click);
             // 
-            // checkBoxShowDots
+            // checkBoxShowAxis
             // 
-            this.checkBoxShowDots.AutoSize = true;
-            this.checkBoxShowDots.Location = new System.Drawing.Point(9, 42);
-            this.checkBoxShowDots.Name = "checkBoxShowDots";
-            this.checkBoxShowDots.Size = new System.Drawing.Size(112, 17);
-            this.checkBoxShowDots.TabIndex = 3;
-            this.checkBoxShowDots.Text = "Show Graphs-Axis";
-            this.checkBoxShowDots.UseVisualStyleBackColor = true;
+            this.checkBoxShowAxis.AutoSize = true;
+            this.checkBoxShowAxis.Location = new System.Drawing.Point(9, 42);
+            this.checkBoxShowAxis.Name = "checkBoxShowAxis";
+            this.checkBoxShowAxis.Size = new System.Drawing.Size(112, 17);
+            this.checkBoxShowAxis.TabIndex = 3;
+            this.checkBoxShowAxis.Text = "Show Graphs-Axis";
+            this.checkBoxShowAxis.UseVisualStyleBackColor = true;
             // 
             // btnCancel
             // 
@@ -212,7 +211,7 @@ namespace EAA
             // 
             this.groupBox1.Controls.Add(this.groupBox3);
             this.groupBox1.Controls.Add(this.cBColorArea);
-            this.groupBox1.Controls.Add(this.checkBoxShowDots);
+            this.groupBox1.Controls.Add(this.checkBoxShowAxis);
             this.groupBox1.Controls.Add(this.cBAntiAlias);
             this.groupBox1.Location = new System.Drawing.Point(12, 12);
             this.groupBox1.Name = "groupBox1";
