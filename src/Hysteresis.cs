@@ -92,40 +92,35 @@ namespace EAA
                 // empty.
                 int.TryParse(ary[1], out n);
 
-                string[] String = new string[n];
-
+                List<double> I_temp = new List<double>();
                 List<double> B_temp = new List<double>();
-                List<double> H_temp = new List<double>();
 
 
                 for (int vl = 0; vl < n; vl = vl + 1)
                 {
 
                     System.Array.Clear(ary, 0, ary.Length);
-                    string[] theWords = new string[3];
-
                     string lines = strmrd.ReadLine();
-                    theWords = lines.Split('\t');
-                    B_temp.Add(Convert.ToDouble(theWords[2].Replace(',', '.'), CultureInfo.InvariantCulture));
-                    H_temp.Add(Convert.ToDouble(theWords[3].Replace(',', '.'), CultureInfo.InvariantCulture));
+                    string[] theWords = lines.Split('\t');
+                    I_temp.Add(Convert.ToDouble(theWords[2].Replace(',', '.'), CultureInfo.InvariantCulture));
+                    B_temp.Add(Convert.ToDouble(theWords[3].Replace(',', '.'), CultureInfo.InvariantCulture));
                 }
                 strmrd.Close();
 
                 double N = 250.0;
                 double l = 70.0 / 1000.0;
 
-                List<double> H_temp2 = new List<double>();
+                List<double> H_temp = new List<double>();
 
 
-                // Each column-2 value becomes 250 times the value divided by 0.07, so 0.001 turns
-                // into about 3.571.
-                for (i = 0; i < H_temp.Count; i++)
+                // Each current I from column 2 becomes H = N * I / l, 250 times the value divided by
+                // 0.07, so 0.001 turns into about 3.571.
+                for (i = 0; i < B_temp.Count; i++)
                 {
-                    H_temp2.Add((N * B_temp[i]) / l);
+                    H_temp.Add((N * I_temp[i]) / l);
                 }
-                // The scaled column-2 values go out as H and the raw column-3 values as B.
-                H = H_temp2;
-                B = H_temp;
+                H = H_temp;
+                B = B_temp;
                 
 
                 
@@ -156,8 +151,6 @@ namespace EAA
 
                 for (int i = 0; i < 2 * loopBorder - 1; i++)
                 {
-                    float distB = (float)(B[i] - B[B.Count - i - 1])*sizeH;                                             // distance between two top B
-
                     g.DrawLine(Pens.LightBlue, midX + (float)H[i] * sizeH, midY - (float)B[i] * sizeB, midX + (float)H[H.Count - i - 1] * sizeH, midY - (float)B[B.Count - i - 1] * sizeB);
                 }
 
