@@ -617,7 +617,7 @@ namespace EAA
         /// </summary>
         private void sBOmega_Scroll(object sender, ScrollEventArgs e)
         {
-            ((selectedFunc as Sine)).Omega = (sBOmega.Value / 10000.0f);
+            (selectedFunc as Sine).Omega = sBOmega.Value / 10000.0f;
             lOmega.Text = sBOmega.Value.ToString();
             ReferenceObject.Invalidate();
         }
@@ -675,7 +675,7 @@ namespace EAA
                         IsFunction = true;
                         // The first overlapping sample fixes which curve starts on top. Later
                         // samples only record a point when that order flips.
-                        IsFirstFuncUpper = y1 < y2 ? true : false;
+                        IsFirstFuncUpper = y1 < y2;
                     }
                     else
                     {
